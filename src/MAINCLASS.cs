@@ -47,10 +47,6 @@ namespace POPURCITMW
         }
         public System.Windows.Forms.Form CallForm(object s_objtag)
         {
-            POPurcItmw frm = default(POPurcItmw);
-
-            string functionReturnValue = "";
-
             DLLModule.sErrMsg = "";
 
             DLLModule.sisCallObj = true;
@@ -60,8 +56,7 @@ namespace POPURCITMW
 
 
             // The form is returned unshown; the caller decides how to display it.
-            frm = new POPurcItmw();
-            return frm;
+            return new POPurcItmw();
         }
 
         public static string Set_constring
