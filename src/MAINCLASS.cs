@@ -21,8 +21,6 @@ namespace POPURCITMW
 
         public object CallObject(object s_objtag)
         {
-            string functionReturnValue = "";
-
             POPurcItmw frm;
 
             // Cleared first so the returned text holds only messages from this call, not one left
@@ -42,8 +40,7 @@ namespace POPURCITMW
             frm.Show();
             // Dropping the reference does not close the open form.
             frm = null;
-            functionReturnValue = DLLModule.sErrMsg;
-            return functionReturnValue;
+            return DLLModule.sErrMsg;
         }
         public System.Windows.Forms.Form CallForm(object s_objtag)
         {
